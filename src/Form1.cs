@@ -59,7 +59,15 @@ namespace FileRname
                 // Replaces every case-sensitive, ordinal match, extension included: "a_a.txt" with
                 // "a" to "b" becomes "b_b.txt".
                 string newName = item.Name.Replace(tbxOld.Text, btxNew.Text);
-                item.MoveTo(tbxFolder.Text + "\\" + newName);
+                try
+                {
+                    item.MoveTo(tbxFolder.Text + "\\" + newName);
+                }
+                catch (IOException)
+                {
+                    // The file can't be moved, as when its new name is taken: it keeps its name and the
+                    // rest are still renamed.
+                }
             }
             // Re-reads the folder so the list and InfoList show the new names.
             UpdateTbxFileList();

@@ -20,13 +20,18 @@ namespace FileRname.Tests
             form.Show();
             // Stands in for the folder dialog's choice, then lists the folder as btnFolderOpen_Click does.
             ControlNamed("tbxFolder").Text = folder;
-            typeof(Form1).GetMethod("UpdateTbxFileList", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+            ListFolder();
         }
 
         public void Dispose()
         {
             form.Close();
             Directory.Delete(folder, true);
+        }
+
+        private void ListFolder()
+        {
+            typeof(Form1).GetMethod("UpdateTbxFileList", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
         }
 
         private Control ControlNamed(string name)
@@ -62,6 +67,18 @@ namespace FileRname.Tests
         {
             Replace("a", "b");
             Assert.Equal(new[] { "b_b.txt", "other.txt" }, OnDisk());
+            Assert.Equal(OnDisk(), Listed());
+        }
+
+        [Fact]
+        public void ReplaceKeepsAFileWhoseNewNameIsTakenAndRenamesTheRest()
+        {
+            File.WriteAllText(Path.Combine(folder, "b_b.txt"), "taken");
+            File.WriteAllText(Path.Combine(folder, "an.txt"), "");
+            ListFolder();
+            Replace("a", "b");
+            Assert.Equal(new[] { "a_a.txt", "b_b.txt", "bn.txt", "other.txt" }, OnDisk());
+            Assert.Equal("taken", File.ReadAllText(Path.Combine(folder, "b_b.txt")));
             Assert.Equal(OnDisk(), Listed());
         }
 
